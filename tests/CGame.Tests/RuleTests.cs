@@ -33,15 +33,13 @@ namespace CGame.Tests
         public void EveryMessage_KeepsUndeclaredFieldsThroughDecodeAndEncode()
         {
             // tag 99 varint 1, tag 100 string "xy": no contract declares either
-            var unknown = Convert.FromHexString("980601A206027879");
+            const string unknown = "980601A206027879";
             var messages = typeof(CSMsgBody).Assembly.GetTypes()
                 .Where(t => t.IsClass && t.IsDefined(typeof(ProtoContractAttribute), false));
             Assert.All(messages, type =>
             {
-                var message = Serializer.NonGeneric.Deserialize(type, new MemoryStream(unknown));
-                var buffer = new MemoryStream();
-                Serializer.NonGeneric.Serialize(buffer, message);
-                Assert.Equal(unknown, buffer.ToArray());
+                var message = Serializer.NonGeneric.Deserialize(type, new MemoryStream(Convert.FromHexString(unknown)));
+                Assert.Equal(unknown, Hex(message));
             });
         }
 
